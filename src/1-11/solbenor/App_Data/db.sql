@@ -1,0 +1,3 @@
+create table clear (id integer primary key, title text);
+create table productions (id integer primary key, title text);
+create table webtopic (id integer primary key, title text);

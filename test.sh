@@ -11,6 +11,9 @@ for pt in processingData:clear productions:productions webTopic:webtopic; do
   check "$p lists its first page" "<p>$t 10</p>" "$h" "<p>$t 11</p>"
   f=(--data-urlencode __VIEWSTATE=$(grep -o '__VIEWSTATE" value="[^"]*' <<< "$h" | cut -d'"' -f3))
   check "$p pages" "<p>$t 11</p>" "$(curl -s $u/$p.aspx "${f[@]}" -d '__EVENTTARGET=AspNetPager1&__EVENTARGUMENT=2')" "<p>$t 10</p>"
+  f+=(--data-urlencode __EVENTVALIDATION=$(grep -o '__EVENTVALIDATION" value="[^"]*' <<< "$h" | cut -d'"' -f3))
+  l=$(curl -s -o /dev/null -w '%{redirect_url}' $u/$p.aspx "${f[@]}" --data-urlencode "keyword=O'Neil" -d bt=Search)
+  check "$p searches" "<p>$t O'Neil</p>" "$(grep -q "/${p}_search.aspx?keyword=O%27Neil$" <<< "$l" && curl -s $l)" "<p>$t 1"
 done
 pkill -f fastcgi-mono-server4; nginx -c $PWD/nginx.conf -s stop 2>/dev/null; rm -rf $d
 echo "$pass passed, $fail failed"; [ $fail = 0 ]

@@ -10,6 +10,6 @@ $(SITE)/App_Data/db.mdb: $(SITE)/App_Data/db.sql
 run: all
 	fastcgi-mono-server4 --applications=/:$(abspath $(SITE)) --socket=tcp:127.0.0.1:9000 &
 	nginx -c $(CURDIR)/nginx.conf
-test: all
+test:
 	bash test.sh
 .PHONY: all run test

@@ -1,4 +1,4 @@
-SITE = src/1-11/solbenor
+SITE = src/solbenor
 all: $(SITE)/Bin/AspNetPager.dll $(SITE)/Bin/OleDb.dll $(SITE)/App_Data/db.mdb
 $(SITE)/Bin/AspNetPager.dll: stubs/AspNetPager.cs
 	mkdir -p $(SITE)/Bin

@@ -1,5 +1,5 @@
 # Starts the site on a copy with its own database, seeds rows and uses each page over HTTP.
-d=$(mktemp -d); cp -r src/1-11/solbenor/. $d; rm -f $d/App_Data/db.mdb
+d=$(mktemp -d); cp -r src/solbenor/. $d; rm -f $d/App_Data/db.mdb
 make -s run SITE=$d > $d/run.log 2>&1
 u=http://127.0.0.1:8080; pass=0; fail=0
 check() { if grep -q "$2" <<< "$3" && ! grep -q "$4" <<< "$3"; then pass=$((pass+1)); else fail=$((fail+1)); echo "FAIL: $1"; fi; }

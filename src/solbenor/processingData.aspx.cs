@@ -14,9 +14,7 @@ public partial class processingData : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         webtopic();
-        string sqlt = "select * from clear";
-        DataTable dt1t = db.reDt(sqlt);
-        AspNetPager1.RecordCount = dt1t.Rows.Count;
+        AspNetPager1.RecordCount = db.reDt("select * from clear").Rows.Count;
         BindData();
     }
     public void webtopic()

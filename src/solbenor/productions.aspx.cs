@@ -14,9 +14,7 @@ public partial class productions : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         webtopic();
-        string sqlt = "select * from productions";
-        DataTable dt1t = db.reDt(sqlt);
-        AspNetPager1.RecordCount = dt1t.Rows.Count;
+        AspNetPager1.RecordCount = db.reDt("select * from productions").Rows.Count;
         BindData();
     }
     public void webtopic()

@@ -43,6 +43,6 @@ public partial class processingData : System.Web.UI.Page
     protected void bt_Click(object sender, EventArgs e)
     {
         string strKeyword = keyword.Text.Trim();
-        Response.Redirect("processingData_search.aspx?keyword=" + HttpUtility.UrlEncode(strKeyword) + "");
+        Response.Redirect("processingData_search.aspx?keyword=" + HttpUtility.UrlEncode(strKeyword));
     }
 }
